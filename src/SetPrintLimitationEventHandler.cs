@@ -1,0 +1,12 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library
+{
+    /// <summary>
+    /// Delegate for Set Print Limitation Event
+    /// </summary>
+    /// <param name="sender">Object that raised the event</param>
+    /// <param name="e">event parameter</param>
+    public delegate void SetPrintLimitationEventHandler(object sender, DevExtSetPrintLimitationEventArgs e);
+
+}
